@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using FunScript.TypeScript;
-
 namespace FunScript.TypeScript
 {
     /// <summary>
