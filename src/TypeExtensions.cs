@@ -12,9 +12,9 @@ namespace FunScript.TypeScript
         /// runs only on .NET, where it always throws.
         /// </summary>
         [JSEmitInline("({0}.size)")]
-        public static double get_size<T>(Set<T> h) { throw new System.Exception("never"); }
+        public static double get_size<T>(Set<T> set) { throw new System.Exception("never"); }
         [JSEmitInline("({0}.size)")]
-        public static void set_size<T>(Set<T> __, double v) { throw new System.Exception("never"); }
+        public static void set_size<T>(Set<T> set, double v) { throw new System.Exception("never"); }
     }
     [Microsoft.FSharp.Core.AutoOpen]
     public static class TypeExtensions_lib_713
@@ -23,25 +23,25 @@ namespace FunScript.TypeScript
         /// Lengths and sizes are typed double because they are JavaScript numbers.
         /// </summary>
         [JSEmitInline("({0}.length)")]
-        public static double get_length<TNode>(NodeListOf<TNode> h) where TNode : Node { throw new System.Exception("never"); }
+        public static double get_length<TNode>(NodeListOf<TNode> nodes) where TNode : Node { throw new System.Exception("never"); }
         [JSEmitInline("({0}.length)")]
-        public static void set_length<TNode>(NodeListOf<TNode> __, double v) where TNode : Node { throw new System.Exception("never"); }
+        public static void set_length<TNode>(NodeListOf<TNode> nodes, double v) where TNode : Node { throw new System.Exception("never"); }
         /// <summary>
         /// {1} is replaced by the index, so this compiles to plain JavaScript bracket access with
         /// no .NET bounds check.
         /// </summary>
         [JSEmitInline("({0}[{1}])")]
-        public static TNode get_Item<TNode>(NodeListOf<TNode> __, int i) where TNode : Node { throw new System.Exception("never"); }
+        public static TNode get_Item<TNode>(NodeListOf<TNode> nodes, int i) where TNode : Node { throw new System.Exception("never"); }
         [JSEmitInline("({0}[{1}])")]
-        public static void set_Item<TNode>(NodeListOf<TNode> __, int i, TNode v) where TNode : Node { throw new System.Exception("never"); }
+        public static void set_Item<TNode>(NodeListOf<TNode> nodes, int i, TNode v) where TNode : Node { throw new System.Exception("never"); }
     }
     [Microsoft.FSharp.Core.AutoOpen]
     public static class TypeExtensions_lib_682
     {
         [JSEmitInline("({0}.size)")]
-        public static double get_size<K, V>(Map<K, V> h) { throw new System.Exception("never"); }
+        public static double get_size<K, V>(Map<K, V> map) { throw new System.Exception("never"); }
         [JSEmitInline("({0}.size)")]
-        public static void set_size<K, V>(Map<K, V> __, double v) { throw new System.Exception("never"); }
+        public static void set_size<K, V>(Map<K, V> map, double v) { throw new System.Exception("never"); }
     }
     [Microsoft.FSharp.Core.AutoOpen]
     public static class TypeExtensions_lib_436
@@ -51,12 +51,12 @@ namespace FunScript.TypeScript
         /// Count.
         /// </summary>
         [JSEmitInline("({0}.length)")]
-        public static double get_length<T>(System.Collections.Generic.IList<T> h) { throw new System.Exception("never"); }
+        public static double get_length<T>(System.Collections.Generic.IList<T> list) { throw new System.Exception("never"); }
         [JSEmitInline("({0}.length)")]
-        public static void set_length<T>(System.Collections.Generic.IList<T> __, double v) { throw new System.Exception("never"); }
+        public static void set_length<T>(System.Collections.Generic.IList<T> list, double v) { throw new System.Exception("never"); }
         [JSEmitInline("({0}[{1}])")]
-        public static T get_Item<T>(System.Collections.Generic.IList<T> __, int i) { throw new System.Exception("never"); }
+        public static T get_Item<T>(System.Collections.Generic.IList<T> list, int i) { throw new System.Exception("never"); }
         [JSEmitInline("({0}[{1}])")]
-        public static void set_Item<T>(System.Collections.Generic.IList<T> __, int i, T v) { throw new System.Exception("never"); }
+        public static void set_Item<T>(System.Collections.Generic.IList<T> list, int i, T v) { throw new System.Exception("never"); }
     }
 }
